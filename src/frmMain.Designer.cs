@@ -129,7 +129,7 @@ namespace ErrorMessageBoxTest {
 			// labLastResult
 			// 
 			this.labLastResult.AutoSize = true;
-			this.labLastResult.Location = new System.Drawing.Point(21, 204);
+			this.labLastResult.Location = new System.Drawing.Point(21, 230);
 			this.labLastResult.Name = "labLastResult";
 			this.labLastResult.Size = new System.Drawing.Size(0, 13);
 			this.labLastResult.TabIndex = 9;
@@ -148,7 +148,7 @@ namespace ErrorMessageBoxTest {
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-			this.ClientSize = new System.Drawing.Size(459, 230);
+			this.ClientSize = new System.Drawing.Size(459, 250);
 			this.Controls.Add(this.butShowSimpleError);
 			this.Controls.Add(this.labLastResult);
 			this.Controls.Add(this.butShowErrorMessageBox);
