@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 using ErrorMessageBox;
 
@@ -11,7 +10,7 @@ namespace ErrorMessageBoxTest {
 
 		private void frmMain_Load(object sender, EventArgs e) {
 			// Lines is set as an array, so each entry becomes one line of the multiline box.
-			tbErrorText.Lines = new List<string>{
+			tbErrorText.Lines = new[] {
 				"Files not found:",
 				@"   Don't Call Us, We'll Call You\01 Low Man's Lyric.mp3",
 				@"   Don't Call Us, We'll Call You\02 Helpless.mp3",
@@ -21,7 +20,7 @@ namespace ErrorMessageBoxTest {
 				@"   Don't Call Us, We'll Call You\06 Creeping Death.mp3",
 				@"   Don't Call Us, We'll Call You\07 Tuesday's Gone.mp3",
 				@"   Don't Call Us, We'll Call You\08 Last Caress.mp3",
-			}.ToArray();
+			};
 
 			cbButtons.Items.Add(new ButtonItem { Text = "OK and Cancel", Button = MessageBoxButtons.OKCancel });
 			cbButtons.Items.Add(new ButtonItem { Text = "OK Only", Button = MessageBoxButtons.OK });
