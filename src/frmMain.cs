@@ -38,13 +38,13 @@ namespace ErrorMessageBoxTest {
 			cbIcon.Items.Add(new IconItem { Text = "Asterisk", Icon = MessageBoxIcon.Asterisk });
 			// Several entries share one enum value, since Error, Hand and Stop are the same
 			// MessageBoxIcon, as are Information and Asterisk, and Warning and Exclamation.
-			cbIcon.Items.Add(new IconItem { Text = "Error", Icon = MessageBoxIcon.Hand });
+			cbIcon.Items.Add(new IconItem { Text = "Error", Icon = MessageBoxIcon.Error });
 			cbIcon.Items.Add(new IconItem { Text = "Exclamation", Icon = MessageBoxIcon.Exclamation });
 			cbIcon.Items.Add(new IconItem { Text = "Hand", Icon = MessageBoxIcon.Hand });
-			cbIcon.Items.Add(new IconItem { Text = "Information", Icon = MessageBoxIcon.Asterisk });
+			cbIcon.Items.Add(new IconItem { Text = "Information", Icon = MessageBoxIcon.Information });
 			cbIcon.Items.Add(new IconItem { Text = "Question", Icon = MessageBoxIcon.Question });
-			cbIcon.Items.Add(new IconItem { Text = "Stop", Icon = MessageBoxIcon.Hand });
-			cbIcon.Items.Add(new IconItem { Text = "Warning", Icon = MessageBoxIcon.Exclamation });
+			cbIcon.Items.Add(new IconItem { Text = "Stop", Icon = MessageBoxIcon.Stop });
+			cbIcon.Items.Add(new IconItem { Text = "Warning", Icon = MessageBoxIcon.Warning });
 			cbIcon.DisplayMember = "Text";
 			cbIcon.ValueMember = "Icon";
 			cbIcon.SelectedIndex = 0;
